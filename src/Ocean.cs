@@ -3,6 +3,9 @@ using System.Reflection;
 using BepInEx;
 using BepInEx.Logging;
 using UnityEngine;
+using Jotunn.Configs;
+using Jotunn.Entities;
+using Jotunn.Managers;
 using Jotunn.Utils;
 
 namespace ClutterOcean
@@ -22,8 +25,6 @@ namespace ClutterOcean
         {
             Log = Logger;
             LoadBundle();
-            // Runs after LoadBundle, which only logs on failure, so MyAssets may be null here if
-            // the bundle failed to load.
             AddClutter();
         }
 
@@ -37,6 +38,14 @@ namespace ClutterOcean
             catch (Exception e)
             {
                 Logger.LogWarning($"Exception caught while loading bundle: {e}");
+            }
+        }
+
+        private void AddClutter()
+        {
+            foreach (var name in MyAssets?.GetAllAssetNames() ?? [])
+            {
+                ZoneManager.Instance.AddCustomClutter(new CustomClutter(MyAssets, name, false, new ClutterConfig { Biome = Heightmap.Biome.Ocean }));
             }
         }
     }
